@@ -1,0 +1,6 @@
+namespace Elvelix
+{
+    public abstract class BaseReference
+    {
+    }
+}

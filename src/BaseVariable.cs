@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Elvelix
+{
+    public abstract class BaseVariable : ScriptableObject, IStringifiable
+    {
+        public abstract string Stringify();
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Elvelix
+{
+    [CreateAssetMenu(menuName = "Elvelix/Variables/Color")]
+    public class ColorVariable : GenericVariable<Color>
+    {
+    }
+}

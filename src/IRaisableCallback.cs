@@ -1,0 +1,7 @@
+namespace Elvelix
+{
+    public interface IRaisableCallback<T>
+    {
+        void OnEventRaised(T data);
+    }
+}

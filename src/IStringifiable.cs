@@ -1,0 +1,7 @@
+namespace Elvelix
+{
+    public interface IStringifiable
+    {
+        string Stringify();
+    }
+}

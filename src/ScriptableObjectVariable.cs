@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Elvelix
+{
+    [CreateAssetMenu(menuName = "Elvelix/Variables/ScriptableObject")]
+    public class ScriptableObjectVariable : GenericVariable<ScriptableObject>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Elvelix
+{
+    [Serializable]
+    public class StringReference : GenericReference<StringVariable, string> 
+    {
+        public StringReference() : base() {}
+    }
+}
