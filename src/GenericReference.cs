@@ -54,7 +54,7 @@ namespace Elvelix
 
         public static implicit operator string(GenericReference<T, K> reference)
         {
-            return reference.Value.ToString();
+            return reference.Value == null ? string.Empty : reference.Value.ToString();
         }
     }
 }

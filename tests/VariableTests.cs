@@ -74,6 +74,8 @@ namespace Elvelix
             string text = reference;
             Assert.Equal(1, color.r);
             Assert.Equal("RGBA(1, 0, 0, 1)", text);
+            string empty = new GameObjectReference();
+            Assert.Equal("", empty);
         }
     }
 }
